@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing of its own; all behaviour comes from the base Joystick.
+/// </summary>
+public class FixedJoystick : Joystick
+{
+
+}

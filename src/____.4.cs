@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class 模拟血液 : MonoBehaviour
+{
+    public GameObject xie;
+    void Start()
+    {
+        
+    }
+
+    public void 测试()
+    {
+      // Spawns xie at this object's position and rotation, with no parent.
+      GameObject os = Instantiate(xie,this.transform.position,this.transform.rotation) ;
+    }
+
+}
