@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// them, in ahead-of-time builds where graphs reach those members only by reflection.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every group of three stubs below has the same pattern: truth conversion, equality and

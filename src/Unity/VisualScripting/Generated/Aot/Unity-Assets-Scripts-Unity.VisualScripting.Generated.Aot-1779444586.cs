@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// project calls them. Deleting a stub can leave a visual script that tests or compares that
     /// component type without the code it needs on such platforms.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// This is the stub for the bool conversion as reached through TMP_StyleSheet. The operator
         /// is declared on UnityEngine.Object and inherited, so the argument type is
