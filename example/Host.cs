@@ -105,10 +105,8 @@ public static class Host
         string[] parts = path.Split('.');
         MonoBehaviour script = go.GetComponents<MonoBehaviour>().FirstOrDefault(s => s.GetType().Name == parts[0]);
         if (script == null || parts.Length != 2) throw new ArgumentException("set takes SCRIPT.FIELD of a script on " + go.name);
-        FieldInfo field = script.GetType().GetField(parts[1], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-        if (field == null) throw new ArgumentException(parts[0] + " has no field " + parts[1]);
-        object value = field.FieldType.IsEnum ? Enum.Parse(field.FieldType, text) : Convert.ChangeType(text, field.FieldType, CultureInfo.InvariantCulture);
-        Scene.Field(script, parts[1], value);
+        FieldInfo field = Scene.Field(script.GetType(), parts[1]);
+        field.SetValue(script, field.FieldType.IsEnum ? Enum.Parse(field.FieldType, text) : Convert.ChangeType(text, field.FieldType, CultureInfo.InvariantCulture));
         Engine.Send(script, "OnValidate");
     }
 
