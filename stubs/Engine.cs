@@ -43,7 +43,7 @@ namespace UnityEngine
         {
             Time.frameDelta = Application.targetFrameRate > 0 ? 1.0 / Application.targetFrameRate : 1.0 / 60;
             Time.now += Time.frameDelta;
-            foreach (MonoBehaviour s in Scripts())
+            foreach (MonoBehaviour s in Components<MonoBehaviour>())
                 if (!s.started && Live(s))
                 {
                     s.started = true;
@@ -73,8 +73,7 @@ namespace UnityEngine
         public static void Contact(GameObject a, GameObject b)
         {
             foreach (var (self, other) in new[] { (a, b), (b, a) })
-                foreach (Component c in self.components.ToArray())
-                    if (c is MonoBehaviour) Send(c, "OnCollisionStay", new Collision(other));
+                foreach (MonoBehaviour s in self.GetComponents<MonoBehaviour>()) Send(s, "OnCollisionStay", new Collision(other));
         }
 
         /// <summary>Calls a message found by name, at any access; false when the script has none.</summary>
@@ -102,15 +101,6 @@ namespace UnityEngine
             return messages[(type, message)] = found;
         }
 
-        static List<MonoBehaviour> Scripts()
-        {
-            var scripts = new List<MonoBehaviour>();
-            foreach (GameObject go in Active())
-                foreach (Component c in go.components)
-                    if (c is MonoBehaviour s) scripts.Add(s);
-            return scripts;
-        }
-
         static List<T> Components<T>() where T : Component
         {
             var found = new List<T>();
@@ -122,7 +112,7 @@ namespace UnityEngine
 
         static void Run(string message)
         {
-            foreach (MonoBehaviour s in Scripts())
+            foreach (MonoBehaviour s in Components<MonoBehaviour>())
                 if (s.started && Live(s)) Send(s, message);
         }
 
@@ -136,8 +126,7 @@ namespace UnityEngine
         internal static void AwakeAll(GameObject go)
         {
             if (!go.inScene || !go.activeInHierarchy) return;
-            foreach (Component c in go.components.ToArray())
-                if (c is MonoBehaviour s) Awake(s);
+            foreach (MonoBehaviour s in go.GetComponents<MonoBehaviour>()) Awake(s);
             foreach (Transform child in go.transform.children.ToArray()) AwakeAll(child.gameObject);
         }
 

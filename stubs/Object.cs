@@ -103,8 +103,8 @@ namespace UnityEngine
         public void SendMessage(string methodName)
         {
             bool received = false;
-            foreach (Component c in components.ToArray())
-                received |= c is MonoBehaviour && Engine.Send(c, methodName);
+            foreach (MonoBehaviour s in GetComponents<MonoBehaviour>())
+                received |= Engine.Send(s, methodName);
             if (!received) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
