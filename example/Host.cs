@@ -110,12 +110,14 @@ public static class Host
         Engine.Send(script, "OnValidate");
     }
 
-    /// <summary>The active flag, position and scale, then each component's public values.</summary>
+    /// <summary>The active flag, position and scale, a RectTransform's layout, then each component's public values.</summary>
     static void Show(GameObject go)
     {
         Console.WriteLine(go.name + " active=" + go.activeInHierarchy + " position=" + go.transform.position + " scale=" + go.transform.localScale);
         foreach (Component c in go.GetComponents<Component>())
         {
+            if (c is RectTransform rect)
+                Console.WriteLine("  RectTransform anchoredPosition=" + rect.anchoredPosition + " sizeDelta=" + rect.sizeDelta + " offsetMin=" + rect.offsetMin + " offsetMax=" + rect.offsetMax);
             if (c is Transform) continue;
             var values = new List<string>();
             foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))

@@ -76,7 +76,11 @@ namespace UnityEngine
     {
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
 
-        public void SetBool(string name, bool value) { bools[name] = value; }
+        public void SetBool(string name, bool value)
+        {
+            if (GetBool(name) != value) Console.WriteLine("[Animator] " + this.name + " SetBool " + name + " " + value);
+            bools[name] = value;
+        }
         public bool GetBool(string name) { return bools.TryGetValue(name, out bool value) && value; }
         public void Play(int stateNameHash) { Console.WriteLine("[Animator] " + name + " Play " + stateNameHash); }
     }
