@@ -81,6 +81,7 @@ namespace UnityEngine
             if (GetBool(name) != value) Console.WriteLine("[Animator] " + this.name + " SetBool " + name + " " + value);
             bools[name] = value;
         }
+
         public bool GetBool(string name) { return bools.TryGetValue(name, out bool value) && value; }
         public void Play(int stateNameHash) { Console.WriteLine("[Animator] " + name + " Play " + stateNameHash); }
     }
