@@ -54,8 +54,8 @@ public class ProjectorAndDecal : MonoBehaviour
         }
         // 属性设置子物体的大小、位置
         viewBox.localScale = new Vector3(aspectRatio * size,size,farClipPlane - nearClipPlane);
-        // Fixed local offset of 0.1 on Y, independent of the clip planes.
-        viewBox.localPosition = new Vector3(0,0.1f,0.0f);
+        // Fixed local offset of 0.1 on Y; on Z the box spans from the near to the far plane.
+        viewBox.localPosition = new Vector3(0,0.1f,(nearClipPlane + farClipPlane) * 0.5f);
         
     }
 

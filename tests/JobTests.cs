@@ -309,7 +309,7 @@ public class JobTests : Play
         Assert.Equal("投影材质", box.GetComponent<MeshRenderer>().sharedMaterial.name);
         string printed = Run("gizmos 投影器");
         Assert.Contains("[Gizmos] sphere (0.00, 0.00, 0.00) radius 1", printed);
-        Assert.Contains("[Gizmos] wire mesh Cube at (0.00, 0.10, 0.00) scale (20.00, 20.00, 99.90)", printed);
+        Assert.Contains("[Gizmos] wire mesh Cube at (0.00, 0.10, 50.05) scale (20.00, 20.00, 99.90)", printed);
     }
 
     [Fact]
