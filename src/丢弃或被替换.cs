@@ -12,7 +12,7 @@ public class 丢弃或被替换 : MonoBehaviour
     void Update()
     {
         // Once another weapon registers itself as gun, this one destroys itself.
-        if(parent.GetComponent<当前武器>().gun.gameObject != gameObject)
+        if(parent.GetComponent<当前武器>().gun != gameObject)
         {
             Destroy(gameObject);
         }

@@ -9,6 +9,6 @@ public class 创建 : MonoBehaviour
     public void 执行()
     {
         // Spawns item at the 创建在 position and rotation, with no parent.
-        GameObject os = Instantiate(item,创建在.position,创建在.rotation);
+        Instantiate(item,创建在.position,创建在.rotation);
     }
 }

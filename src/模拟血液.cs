@@ -11,7 +11,7 @@ public class 模拟血液 : MonoBehaviour
     public void 测试()
     {
       // Spawns xie at this object's position and rotation, with no parent.
-      GameObject os = Instantiate(xie,this.transform.position,this.transform.rotation) ;
+      Instantiate(xie,this.transform.position,this.transform.rotation);
     }
 
 }

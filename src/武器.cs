@@ -9,6 +9,6 @@ public class 武器 : MonoBehaviour
     public void 装备()
     {
           // Parents the copy to the parent of 当前武器.parent, placed at 装备在.
-          GameObject os = Instantiate(枪械或近战武器,装备在.transform.position,装备在.transform.rotation,装备在.GetComponent<当前武器>().parent.transform.transform.parent);
+          Instantiate(枪械或近战武器,装备在.transform.position,装备在.transform.rotation,装备在.GetComponent<当前武器>().parent.parent);
     }
 }

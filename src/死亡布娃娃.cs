@@ -23,7 +23,7 @@ public class 死亡布娃娃 : HP
        if(hp<1)
        {
          死亡();
-         头.gameObject.GetComponent<MeshRenderer>().material = 死;
+         头.GetComponent<MeshRenderer>().material = 死;
        }
     }
 

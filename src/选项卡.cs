@@ -13,7 +13,7 @@ public class 选项卡 : MonoBehaviour
         //先循环再启用对应UI,目的是为了关闭上一个UI窗口
         for (int i = 0; i < ui.Length; i++)
         {
-            ui[i].gameObject.SetActive(false);
+            ui[i].SetActive(false);
         }
 
         //启用当前UI
