@@ -13,11 +13,11 @@ public class MatchSafeArea : MonoBehaviour
         // 0.5.
         var rate = canvas.GetComponent<RectTransform>().rect.width / Screen.width;
         // The larger side inset is used on both sides to keep content centred.
-        var Race = Mathf.Max(safeArea.x, Screen.width - (safeArea.x + safeArea.width)) * rate;
+        var inset = Mathf.Max(safeArea.x, Screen.width - (safeArea.x + safeArea.width)) * rate;
 
         var rectTransform= GetComponent<RectTransform>();
-        rectTransform.offsetMin = new Vector2(Race,rectTransform.offsetMin.y);
-        rectTransform.offsetMax = new Vector2(-Race,rectTransform.offsetMax.y);
+        rectTransform.offsetMin = new Vector2(inset,rectTransform.offsetMin.y);
+        rectTransform.offsetMax = new Vector2(-inset,rectTransform.offsetMax.y);
     }
 
     // Update is called once per frame

@@ -10,7 +10,7 @@ public class hp破坏 : MonoBehaviour
     /// <summary>
     /// Destroys only at hp 0 or below; 伤害 subtracts damage after calling this.
     /// </summary>
-    public void cnm()
+    public void 判断破坏()
     {
         if(hp <= 0)
         {

@@ -4,11 +4,11 @@ public class 伤害 : MonoBehaviour
 {
     private 死亡布娃娃 HP;
     public int 子弹伤害;
-    float S = 0.5f;
+    float 存活时间 = 0.5f;
     void Update()
     {
         // Schedules removal 0.5 s ahead, so the object lives about half a second.
-        Destroy(gameObject, S);
+        Destroy(gameObject, 存活时间);
     }
 
     /// <summary>
@@ -26,15 +26,15 @@ public class 伤害 : MonoBehaviour
 
             else if (collisionInfo.gameObject.GetComponent<肢体分离>() != null)
             {
-                // SB checks hp before this hit is subtracted, so a limb separates on a later hit.
-                collisionInfo.gameObject.GetComponent<肢体分离>().SB();
+                // 判断分离 checks hp before this hit is subtracted, so a limb separates on a later hit.
+                collisionInfo.gameObject.GetComponent<肢体分离>().判断分离();
                 collisionInfo.gameObject.GetComponent<肢体分离>().hp -= 子弹伤害;
             }
         }
 
         else if(collisionInfo.gameObject.GetComponent<hp破坏>() != null)
         {
-            collisionInfo.gameObject.GetComponent<hp破坏>().cnm();
+            collisionInfo.gameObject.GetComponent<hp破坏>().判断破坏();
             collisionInfo.gameObject.GetComponent<hp破坏>().hp -= 子弹伤害;
         }
     }

@@ -16,7 +16,7 @@ public class 子弹飞行 : MonoBehaviour
         {
             if (collision.gameObject.GetComponent<模拟血液>() != null)
             {
-                collision.gameObject.GetComponent<模拟血液>().测试();
+                collision.gameObject.GetComponent<模拟血液>().流血();
             }
             
             Destroy(gameObject);

@@ -8,7 +8,7 @@ public class 模拟血液 : MonoBehaviour
         
     }
 
-    public void 测试()
+    public void 流血()
     {
       // Spawns xie at this object's position and rotation, with no parent.
       Instantiate(xie,this.transform.position,this.transform.rotation);

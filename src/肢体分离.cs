@@ -12,7 +12,7 @@ public class 肢体分离 : MonoBehaviour
         hp = 300;
     }
 
-    public void SB()
+    public void 判断分离()
     {
 
         // Below 1 hp the joint goes, the limb falls free, and bleeding and this handler are

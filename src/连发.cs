@@ -11,10 +11,10 @@ public class 连发 : MonoBehaviour
     public float 每秒执行数 = 0.2f;
     //射击
     private bool 射击;
-    private Animator Get_Animator;
+    private Animator animator;
     private void Awake()
     {
-        Get_Animator = GetComponent<Animator>();
+        animator = GetComponent<Animator>();
         m_Source = GetComponent<AudioSource>();
     }
     //开火离开时
@@ -35,8 +35,8 @@ public class 连发 : MonoBehaviour
         if(子弹数 >= 1)
         {
             
-             Get_Animator.enabled = true;
-             Get_Animator.Play(0);
+             animator.enabled = true;
+             animator.Play(0);
             //播放发射音效
              m_Source.Play();
             // This needs a scene object tagged 发射口, or the lookup returns null and throws.

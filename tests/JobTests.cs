@@ -239,7 +239,7 @@ public class JobTests : Play
     [Fact]
     public void Job22_BloodGoesLzSecondsAfterItWakes()
     {
-        Run("call 生物1 测试", "frames 59");
+        Run("call 生物1 流血", "frames 59");
         Assert.NotNull(Obj("血(Clone)"));
         Run("frames 1");
         Assert.Null(Obj("血(Clone)"));

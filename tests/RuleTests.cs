@@ -34,7 +34,7 @@ public class RuleTests : Play
         Get<肢体分离>("生物2手臂").hp = hp;
         Get<hp破坏>("箱子").hp = hp;
         Get<死亡布娃娃>("生物1").hp = hp;
-        Run("call 生物2手臂 SB", "call 箱子 cnm", "frames 1");
+        Run("call 生物2手臂 判断分离", "call 箱子 判断破坏", "frames 1");
         Assert.Equal(gone, Get<CharacterJoint>("生物2手臂") == null);
         Assert.Equal(gone, Obj("箱子") == null);
         Assert.Equal(gone, Get<NavMeshAgent>("生物1") == null);
